@@ -50,7 +50,7 @@ namespace DevExpress.ExpressApp.EF
 
         public IList<T> GetObjects<T>() where T : class { return DbContext.Set<T>().ToList(); }
 
-        public IList GetObjects(Type objectType) { return DbContext.Set(objectType).Cast<object>().ToList(); }
+        public IList GetObjects(Type objectType) { return Enumerable.Cast<object>(DbContext.Set(objectType)).ToList(); }
 
         public T CreateObject<T>() where T : class
         {
