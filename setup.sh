@@ -10,7 +10,7 @@ if [ ${#need[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 read -r version cluster _ < <(pg_lsclusters -h | head -1)
-pg_ctlcluster "$version" "$cluster" start 2>/dev/null || true
+pg_ctlcluster "$version" "$cluster" start >/dev/null 2>&1 || true
 until pg_isready -q -h localhost; do sleep 1; done
 psql_admin() { su postgres -c "psql -qtAc \"$1\""; }
 [ "$(psql_admin "SELECT 1 FROM pg_roles WHERE rolname='entityfirst'")" = 1 ] ||

@@ -74,7 +74,7 @@ namespace DevExpress.ExpressApp
                 .SelectMany(a => a.GetTypes())
                 .Where(t => typeof(Controller).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (Controller)Activator.CreateInstance(t));
-            return new Frame(this, controllers);
+            return new Frame(controllers);
         }
 
         public ListView CreateListView(IObjectSpace objectSpace, Type objectType) { return new ListView(objectSpace, objectType); }

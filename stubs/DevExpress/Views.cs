@@ -44,7 +44,6 @@ namespace DevExpress.ExpressApp
     {
         private readonly Dictionary<string, bool> items = new Dictionary<string, bool>();
         public event EventHandler Changed;
-        public bool this[string key] { get { return items[key]; } set { SetItemValue(key, value); } }
         public void SetItemValue(string key, bool value)
         {
             items[key] = value;
@@ -55,13 +54,11 @@ namespace DevExpress.ExpressApp
 
     public class Frame
     {
-        public Frame(XafApplication application, IEnumerable<Controller> controllers)
+        public Frame(IEnumerable<Controller> controllers)
         {
-            Application = application;
             Controllers = controllers.ToList();
             foreach (var controller in Controllers) controller.Frame = this;
         }
-        public XafApplication Application { get; }
         public List<Controller> Controllers { get; }
         public View View { get; private set; }
 
