@@ -41,7 +41,8 @@ namespace DevExpress.ExpressApp
 
         /// <summary>
         /// Runs the modules' updaters around the schema update and keeps each module's version in
-        /// ModuleInfo, handed back as versionFromDB next time.
+        /// ModuleInfo, handed back as versionFromDB next time. Reading ModuleInfo is the context's
+        /// first use, so its initializer (migrations, then Seed) has run before the updaters start.
         /// </summary>
         public void UpdateDatabase()
         {
