@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.ExpressApp.Updating;
 using DevExpress.Persistent.Base;
 using DevExpress.Persistent.BaseImpl.EF;
 
@@ -30,8 +29,9 @@ namespace DevExpress.ExpressApp
             if (!ordered.Any(m => m.GetType() == module.GetType())) ordered.Add(module);
         }
 
-        private IEnumerable<Type> BusinessTypes =>
-            Modules.Select(m => m.GetType().Assembly).Distinct().SelectMany(a => a.GetExportedTypes());
+        private IEnumerable<System.Reflection.Assembly> ModuleAssemblies => Modules.Select(m => m.GetType().Assembly).Distinct();
+
+        private IEnumerable<Type> BusinessTypes => ModuleAssemblies.SelectMany(a => a.GetExportedTypes());
 
         public IEnumerable<Type> NavigationItemTypes => BusinessTypes.Where(t => t.IsDefined(typeof(DefaultClassOptionsAttribute), false));
         public IEnumerable<Type> CreatableItemTypes => NavigationItemTypes.Union(BusinessTypes.Where(t => t.IsDefined(typeof(CreatableItemAttribute), false)));
@@ -49,18 +49,15 @@ namespace DevExpress.ExpressApp
             using (var objectSpace = CreateObjectSpace())
             {
                 var infos = objectSpace.GetObjects<ModuleInfo>();
-                var updaters = new List<ModuleUpdater>();
-                foreach (var module in Modules)
-                {
-                    var info = infos.FirstOrDefault(i => i.Name == module.GetType().Name);
-                    updaters.AddRange(module.GetModuleUpdaters(objectSpace, info == null ? new Version(0, 0, 0, 0) : Version.Parse(info.Version)));
-                }
+                var stored = Modules.ToDictionary(m => m, m => infos.FirstOrDefault(i => i.Name == m.GetType().Name));
+                var updaters = Modules.SelectMany(m => m.GetModuleUpdaters(objectSpace,
+                    stored[m] == null ? new Version(0, 0, 0, 0) : Version.Parse(stored[m].Version))).ToList();
                 updaters.ForEach(u => u.UpdateDatabaseBeforeUpdateSchema());
                 objectSpace.UpdateSchema();
                 updaters.ForEach(u => u.UpdateDatabaseAfterUpdateSchema());
                 foreach (var module in Modules)
                 {
-                    var info = infos.FirstOrDefault(i => i.Name == module.GetType().Name) ?? objectSpace.CreateObject<ModuleInfo>();
+                    var info = stored[module] ?? objectSpace.CreateObject<ModuleInfo>();
                     info.Name = module.GetType().Name;
                     info.Version = module.Version.ToString();
                 }
@@ -71,8 +68,7 @@ namespace DevExpress.ExpressApp
         /// <summary>A frame holding one instance of every controller of the loaded modules' assemblies.</summary>
         public Frame CreateFrame()
         {
-            var controllers = Modules.Select(m => m.GetType().Assembly).Distinct()
-                .SelectMany(a => a.GetTypes())
+            var controllers = ModuleAssemblies.SelectMany(a => a.GetTypes())
                 .Where(t => typeof(Controller).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (Controller)Activator.CreateInstance(t));
             return new Frame(controllers);

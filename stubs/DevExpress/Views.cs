@@ -119,10 +119,9 @@ namespace DevExpress.ExpressApp
 
         internal void SetView(View view)
         {
-            View = null;
-            UpdateState();
             View = view;
-            if (view != null)
+            if (view == null) UpdateState();
+            else
                 Active.SetItemValue("View", (TargetObjectType == null || TargetObjectType.IsAssignableFrom(view.ObjectType))
                     && (TypeOfView == null || TypeOfView.IsInstanceOfType(view))
                     && (TargetViewNesting == Nesting.Any || (TargetViewNesting == Nesting.Root) == view.IsRoot));
