@@ -26,9 +26,10 @@ namespace EntityFirst.Module.Controllers {
 
             // Initialize a default item.
             FilterByCompany.SelectedIndex = 0;
-            // CompanyFilter is static, so every new controller resets the shared filter to company
-            // 1 to match the default selection.
-            Global_Attributes.CompanyFilter = 1;
+            // CompanyFilter is static and shared, so only the first controller sets it to company 1
+            // to match the default selection; later ones keep the stored company.
+            if (Global_Attributes.CompanyFilter == 0)
+                Global_Attributes.CompanyFilter = 1;
         }
 
         /// <summary>

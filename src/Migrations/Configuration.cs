@@ -22,19 +22,20 @@ namespace EntityFirst.Module.Migrations
 
         protected override void Seed(EntityFirstDbContext context)
         {
-            // ApplicationPhysicalPath is only set under an ASP.NET host. Elsewhere it is null, and
-            // Path.Combine throws.
-            string path = Path.Combine(System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath,
-                          "bin", "script.sql");
+            // ApplicationPhysicalPath is only set under an ASP.NET host, whose bin folder holds the
+            // script. Elsewhere (a migration tool) it is null, and the script lies beside the build output.
+            string path = System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath != null
+                ? Path.Combine(System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath, "bin", "script.sql")
+                : Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "script.sql");
 
-            var sr = new StreamReader(path);
-            string script = sr.ReadToEnd();
+            using (var sr = new StreamReader(path))
+            {
+                string script = sr.ReadToEnd();
 
-            // Seed runs after every migration update, so the script runs again each time. The
-            // whole file is sent as one command, so it cannot contain batch separators such as GO.
-            context.Database.ExecuteSqlCommand(script);
-
-            sr.Close();
+                // Seed runs after every migration update, so the script runs again each time. The
+                // whole file is sent as one command, so it cannot contain batch separators such as GO.
+                context.Database.ExecuteSqlCommand(script);
+            }
         }
     }
 }

@@ -60,12 +60,17 @@ namespace EntityFirst.Module.Tests
         }
 
         [Fact]
-        public void ActivationSelectsTheStoredCompany()
+        public void ActivationAndANewControllerKeepTheStoredCompany()
         {
             Harness.SelectCompany(frame, 2);
             frame.SetView(application.CreateListView(application.CreateObjectSpace(), typeof(Employee)));
             var action = (SingleChoiceAction)frame.GetController<CompanyController>().Actions.Single(a => a.Id == "FilterByCompany");
             Assert.Equal(2, action.SelectedItem.Data);
+
+            var another = Harness.EmployeeFrame(application);
+            action = (SingleChoiceAction)another.GetController<CompanyController>().Actions.Single(a => a.Id == "FilterByCompany");
+            Assert.Equal(2, action.SelectedItem.Data);
+            Assert.Equal(new[] { "C2" }, Listed());
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Data.Entity;
 using System.Linq;
 using EntityFirst.Module.BusinessObjects;
@@ -32,6 +33,25 @@ namespace EntityFirst.Module.Tests
             using (var context = new EntityFirstDbContext()) context.Database.Initialize(true);
             using (var context = new EntityFirstDbContext())
                 Assert.Equal(1, context.Database.SqlQuery<int>("SELECT count(*)::int FROM dbo.\"__MigrationHistory\"").Single());
+        }
+
+        [Fact]
+        public void OutsideAWebHostSeedRunsTheScriptBesideTheBuildOutput()
+        {
+            using (Harness.Start()) { }
+            Harness.Sql("DROP INDEX dbo.\"IX_Employees_company_id\"");
+            object appPath = AppDomain.CurrentDomain.GetData(".appPath");
+            AppDomain.CurrentDomain.SetData(".appPath", null);
+            try
+            {
+                using (var context = new EntityFirstDbContext()) context.Database.Initialize(true);
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.SetData(".appPath", appPath);
+            }
+            using (var context = new EntityFirstDbContext())
+                Assert.Equal(1, context.Database.SqlQuery<int>("SELECT count(*)::int FROM pg_indexes WHERE indexname = 'IX_Employees_company_id'").Single());
         }
     }
 }
