@@ -67,11 +67,11 @@ namespace EntityFirst.Module.BusinessObjects
                 // from the stored code. If those two lines were swapped, or the next line removed,
                 // Gender and empl_gender could disagree.
                 gender = value;
-                // The enum is mapped by its numeric value: 0 is stored as "1" and any other value
-                // as "2". Assigning the string property here also runs its setter, which writes
-                // the field gender again from that code. So after this line, gender is always 0 or
-                // 1: the value 0 stays 0, and every other value ends up as 1.
-                empl_gender = (int) value == 0 ? "1" : "2";
+                // Male is stored as "1" and any other value as "2". Assigning the string property
+                // here also runs its setter, which writes the field gender again from that code.
+                // So after this line, gender is always Male or Female: Male stays Male, and every
+                // other value ends up as Female.
+                empl_gender = value == Gender.Male ? "1" : "2";
 
             }
 
@@ -146,9 +146,9 @@ namespace EntityFirst.Module.BusinessObjects
             set {
                 eGender = value;
                 // This writes the field gender, not the Gender property, so the two setters do not
-                // call each other in a loop. Only the exact code "1" gives the value 0. Any other
-                // string, including null, gives the value 1.
-                gender=(Gender)((value=="1")?0:1);
+                // call each other in a loop. Only the exact code "1" gives Male. Any other
+                // string, including null, gives Female.
+                gender = value == "1" ? Gender.Male : Gender.Female;
             }
         }
         /// <summary>

@@ -9,7 +9,7 @@ using DevExpress.Persistent.Base;
 
 namespace EntityFirst.Module.BusinessObjects {
     /// <summary>
-    /// Values are implicitly 0 and 1; reordering changes what stored records mean.
+    /// Values are implicitly 0 and 1; Employee stores Male as "1" and Female as "2" in empl_gender.
     /// </summary>
     public enum Gender { Male, Female }
 }
