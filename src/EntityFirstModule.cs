@@ -29,11 +29,11 @@ namespace EntityFirst.Module
         public override IEnumerable<ModuleUpdater> GetModuleUpdaters(IObjectSpace objectSpace, Version versionFromDB)
         {
             ModuleUpdater updater = new DatabaseUpdate.Updater(objectSpace, versionFromDB);
-            var upd = new PredefinedReportsUpdater(this.Application, objectSpace, versionFromDB);
+            var reportsUpdater = new PredefinedReportsUpdater(this.Application, objectSpace, versionFromDB);
             // Registers the report under a Greek display title with Employee as its data type;
             // changing the title string yields a separately named predefined report.
-            upd.AddPredefinedReport<Reports.Employee_Status_Report>("Κατάσταση εργαζομένων", typeof(BusinessObjects.Employee));
-            return new ModuleUpdater[] { updater, upd };
+            reportsUpdater.AddPredefinedReport<Reports.Employee_Status_Report>("Κατάσταση εργαζομένων", typeof(BusinessObjects.Employee));
+            return new ModuleUpdater[] { updater, reportsUpdater };
         }
 
         public override void Setup(XafApplication application)
